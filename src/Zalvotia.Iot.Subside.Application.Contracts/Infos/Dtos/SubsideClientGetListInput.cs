@@ -1,0 +1,13 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Zalvotia.Iot.Subside.Infos.Dtos
+{
+    [Serializable]
+    public class SubsideClientGetListInput : PagedAndSortedResultRequestDto
+    {
+        public string Name { get; set; }
+        public string? Code { get; set; }
+        public string Filter { get; set; }
+    }
+}
