@@ -1,0 +1,7 @@
+namespace Zalvotia.Iot.Subside.Localization
+{
+    public class SubsideResource
+    {
+
+    }
+}

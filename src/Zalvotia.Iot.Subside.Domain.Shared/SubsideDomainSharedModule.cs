@@ -1,0 +1,9 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Iot.Subside
+{
+    public class SubsideDomainSharedModule : AbpModule
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the ABP framework: no registry here serves it.
+namespace Volo.Abp.Application.Dtos
+{
+    public class FullAuditedEntityDto<TKey> : EntityDto<TKey>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the ABP framework: no registry here serves it.
+namespace Volo.Abp.Application.Dtos
+{
+    public class PagedAndSortedResultRequestDto
+    {
+        public int SkipCount { get; set; }
+        public int MaxResultCount { get; set; } = 10;
+        public string? Sorting { get; set; }
+    }
+}

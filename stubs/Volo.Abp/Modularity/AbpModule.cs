@@ -1,0 +1,7 @@
+// Stand-in for the ABP framework: no registry here serves it.
+namespace Volo.Abp.Modularity
+{
+    public abstract class AbpModule
+    {
+    }
+}
